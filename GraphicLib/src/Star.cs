@@ -34,15 +34,15 @@ namespace GraphicLib
         /// </summary>
         public Form Paint(string text)
         {
-            Form curve = new Form();
-            curve.Text = text;
+            Form form = new Form();
+            form.Text = text;
             // The width is twice LineWidth, so a width of 10 gives a 20-pixel form.
-            curve.Width = LineWidth * 2;
+            form.Width = LineWidth * 2;
             // The height is CornerCount * LineWidth / 3.14, rounded to the nearest integer with
             // ties going to even. For example, 5 corners and width 10 give 50 / 3.14 ≈ 15.9, so
             // the height is 16.
-            curve.Height = Convert.ToInt32( CornerCount * LineWidth / 3.14 ) ;
-            return curve;
+            form.Height = Convert.ToInt32( CornerCount * LineWidth / 3.14 ) ;
+            return form;
         }
 
         /// <summary>
