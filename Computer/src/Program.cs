@@ -1,7 +1,6 @@
 using GraphicLibV2;
 using System;
 using System.Collections.Generic;
-using System.Numerics;
 
 namespace Computer
 {
